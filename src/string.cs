@@ -36,9 +36,9 @@ namespace empty.classes.datatypes
             // Ignored while an animation is running or when a is already the visible number.
             if (is_animate == false && is_visible_number != a)
             {
-                is_animate = true;
                 if (is_render == true)
                 {
+                    is_animate = true;
                     animations.Add(new animate_config(a, b, c, g));
                 }
                 else

@@ -44,9 +44,9 @@ namespace empty.classes.datatypes
             // the change skips the queue and applies at once.
             if (is_animate == false && is_visible_number != a)
             {
-                is_animate = true;
                 if (is_render == true)
                 {
+                    is_animate = true;
                     animations.Add(new animate_config(a, b, c, g));
                 }
                 else
@@ -66,7 +66,7 @@ namespace empty.classes.datatypes
             {
                 if (type_value != "no value")
                 {
-                    GUI.Box(new Rect((float)(a._x + (a._width - width_value)), (float)a._y, (float)width_value, (float)height_value), (string)type_value as string, UITemplate.element_value);
+                    GUI.Box(new Rect((float)(a._x + (a._width - width_value)), (float)a._y, (float)width_value, (float)height_value), string.Join(", ", type_value as List<string>), UITemplate.element_value);
                 }
                 GUI.Label(new Rect((float)a._x, (float)a._y, (float)width_name, (float)height_name), this.name);
             }

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace empty.classes
+{
+    public static class UITemplate
+    {
+        public static GUIStyle element_value = new GUIStyle();
+    }
+}
