@@ -22,9 +22,9 @@ namespace empty.classes.datatypes
                 {
                     // The value sits flush with the row's right edge: x 10, width 200 and
                     // width_value 60 give x = 150.
-                    GUI.Button(new Rect((float)(a._x + (a._width - width_value)), (float)a._y, (float)width_value, (float)height_value), (string)type_value, UITemplate.element_value);
+                    GUI.Button(new Rect(a._x + (a._width - width_value), a._y, width_value, height_value), (string)type_value, UITemplate.element_value);
                 }
-                GUI.Label(new Rect((float)a._x, (float)a._y, (float)width_name, (float)height_name), this.name);
+                GUI.Label(new Rect(a._x, a._y, width_name, height_name), this.name);
             }
         }
         public void set_name(string a)

@@ -66,9 +66,9 @@ namespace empty.classes.datatypes
             {
                 if (type_value != "no value")
                 {
-                    GUI.Box(new Rect((float)(a._x + (a._width - width_value)), (float)a._y, (float)width_value, (float)height_value), string.Join(", ", type_value as List<string>), UITemplate.element_value);
+                    GUI.Box(new Rect(a._x + (a._width - width_value), a._y, width_value, height_value), string.Join(", ", type_value as List<string>), UITemplate.element_value);
                 }
-                GUI.Label(new Rect((float)a._x, (float)a._y, (float)width_name, (float)height_name), this.name);
+                GUI.Label(new Rect(a._x, a._y, width_name, height_name), this.name);
             }
         }
         public void set_parent(@global._object a)
