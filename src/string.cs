@@ -6,10 +6,6 @@ namespace empty.classes.datatypes
 {
     public class @string : @global._object
     {
-        static @string()
-        {
-        }
-
         public void set_value(string a)
         {
             type_value = a;

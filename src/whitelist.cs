@@ -7,10 +7,6 @@ namespace empty.classes.datatypes
 {
     public class whitelist : @global._object
     {
-        static whitelist()
-        {
-        }
-
         public void set_value(List<string> a)
         {
             type_value = a;
