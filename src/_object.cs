@@ -29,7 +29,7 @@ namespace empty.classes.global
                 is_visible_number = a.number;
                 is_animate = false;
                 on_change.disparar(0);
-                a.g?.Invoke();
+                a.on_done?.Invoke();
             }
         }
     }

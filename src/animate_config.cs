@@ -7,14 +7,14 @@ namespace empty.classes
         public int number;
         public bool b;
         public bool c;
-        public Action g;
+        public Action on_done;
 
         public animate_config(int a, bool b, bool c, Action g)
         {
             number = a;
             this.b = b;
             this.c = c;
-            this.g = g;
+            on_done = g;
         }
     }
 }
